@@ -23,7 +23,14 @@ namespace MVCwithService.Models
 
         public bool ChangePassword(string userName, string oldPassword, string newPassword)
         {
-            return Membership.GetUser(userName).ChangePassword(oldPassword, newPassword);
+            try
+            {
+                return Membership.Provider.ChangePassword(userName, oldPassword, newPassword);
+            }
+            catch (System.Exception e) when (e is System.ArgumentException || e is MembershipPasswordException)
+            {
+                return false;
+            }
         }
     }
 }
